@@ -207,7 +207,7 @@ namespace TrialProActiveX {
 		
 		public void Dispose()
 		{
-			this.Finalize();
+			this.UnadviseAll();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -344,5 +344,9 @@ namespace TrialProActiveX {
 			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 			public virtual extern void SetShortDate();
+
+			public virtual extern event __TrialPro_TrialLimitHasBeenReachedEventHandler TrialLimitHasBeenReached;
+
+			public virtual extern event __TrialPro_ComputerHasBeenBackDatedEventHandler ComputerHasBeenBackDated;
 		}
 }

@@ -18,7 +18,7 @@ namespace AxTrialProActiveX
         /// This is null until AttachInterfaces succeeds, so every member checks it and throws
         /// InvalidActiveXStateException instead of calling into a control that does not exist yet.
         /// </summary>
-        private TrialProActiveX._TrialPro ocx;
+        private TrialProActiveX.TrialPro___v1 ocx;
         /// <summary>
         /// This is kept as a field so the sink object stays referenced for as long as the
         /// connection point holds it.
@@ -993,7 +993,7 @@ namespace AxTrialProActiveX
             }
         }
         /// <summary>
-        /// This casts the live COM object to the _TrialPro interface. If the cast fails, the
+        /// This casts the live COM object to the TrialPro___v1 interface. If the cast fails, the
         /// exception is swallowed and ocx stays null, so every later member call throws
         /// InvalidActiveXStateException.
         /// </summary>
@@ -1001,7 +1001,7 @@ namespace AxTrialProActiveX
         {
             try
             {
-                ocx = (TrialProActiveX._TrialPro)GetOcx();
+                ocx = (TrialProActiveX.TrialPro___v1)GetOcx();
             }
             catch (Exception)
             {

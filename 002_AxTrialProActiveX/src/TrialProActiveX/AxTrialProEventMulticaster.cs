@@ -19,5 +19,11 @@ namespace TrialProActiveX
         public virtual void TrialLimitHasBeenReached(object sender, System.EventArgs e) {
             this.parent.RaiseOnTrialLimitHasBeenReached(sender, e);
         }
+        public virtual void ComputerHasBeenBackDated(short NumberOfDays) {
+            this.ComputerHasBeenBackDated(this.parent, new __TrialPro_ComputerHasBeenBackDatedEvent(NumberOfDays));
+        }
+        public virtual void TrialLimitHasBeenReached() {
+            this.TrialLimitHasBeenReached(this.parent, System.EventArgs.Empty);
+        }
     }
 }
