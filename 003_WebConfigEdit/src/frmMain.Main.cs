@@ -974,7 +974,7 @@ namespace WebConfigEdit
 
 		private void cboDefaultLang_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			bool vb = string.Compare(this.cboDefaultLang.Text, "vb", true, CultureInfo.InvariantCulture) == 0;
+			bool vb = string.Compare(ComboText(this.cboDefaultLang), "vb", true, CultureInfo.InvariantCulture) == 0;
 			this.chkStrict.Enabled = vb;
 			this.chkExplicit.Enabled = vb;
 		}
@@ -1057,8 +1057,16 @@ namespace WebConfigEdit
 
 		private void cboSessionStateMode_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			this.txtStateConnection.Enabled = this.cboSessionStateMode.Text == "StateServer";
-			this.txtSQLConnection.Enabled = this.cboSessionStateMode.Text == "SQLServer";
+			this.txtStateConnection.Enabled = ComboText(this.cboSessionStateMode) == "StateServer";
+			this.txtSQLConnection.Enabled = ComboText(this.cboSessionStateMode) == "SQLServer";
+		}
+
+		/// <summary>
+		/// The selected item, which SelectedIndexChanged sees before the box's Text follows it.
+		/// </summary>
+		private static string ComboText(ComboBox comboBox)
+		{
+			return comboBox.SelectedItem != null ? comboBox.SelectedItem.ToString() : comboBox.Text;
 		}
 
 		#endregion
