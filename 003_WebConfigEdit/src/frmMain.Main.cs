@@ -806,7 +806,7 @@ namespace WebConfigEdit
 				this.FillSection((string)node.Tag, section);
 				this.ShowPanel(panel);
 			}
-			if (node != null && this.pnlXML.Visible)
+			if (node != null && this.mnuXMLSource.Checked)
 			{
 				this.xmlRTFViewer.HighlightNode(node.Text);
 			}
@@ -1075,7 +1075,7 @@ namespace WebConfigEdit
 
 		private void UpdateXmlView()
 		{
-			if (this.pnlXML.Visible)
+			if (this.mnuXMLSource.Checked)
 			{
 				this.xmlRTFViewer.XmlDoc = this.xmlDoc;
 			}
@@ -1086,11 +1086,11 @@ namespace WebConfigEdit
 			this.mnuXMLSource.Checked = !this.mnuXMLSource.Checked;
 			this.tbbXML.Pushed = this.mnuXMLSource.Checked;
 			this.pnlXML.Visible = this.mnuXMLSource.Checked;
-			this.pnlXMLandHelp.Visible = this.pnlXML.Visible || this.pnlHelp.Visible;
+			this.pnlXMLandHelp.Visible = this.mnuXMLSource.Checked || this.mnuDotNetFrameworkHelp.Checked;
 			this.mnuWordWrap.Enabled = this.mnuXMLSource.Checked;
 			this.tbbWordWrap.Enabled = this.mnuXMLSource.Checked;
 			this.UpdateXmlView();
-			if (this.pnlXML.Visible && this.tvwNav.SelectedNode != null)
+			if (this.mnuXMLSource.Checked && this.tvwNav.SelectedNode != null)
 			{
 				this.xmlRTFViewer.HighlightNode(this.tvwNav.SelectedNode.Text);
 			}
@@ -1108,7 +1108,7 @@ namespace WebConfigEdit
 			this.mnuDotNetFrameworkHelp.Checked = !this.mnuDotNetFrameworkHelp.Checked;
 			this.tbbDotNetFrameworkHelp.Pushed = this.mnuDotNetFrameworkHelp.Checked;
 			this.pnlHelp.Visible = this.mnuDotNetFrameworkHelp.Checked;
-			this.pnlXMLandHelp.Visible = this.pnlXML.Visible || this.pnlHelp.Visible;
+			this.pnlXMLandHelp.Visible = this.mnuXMLSource.Checked || this.mnuDotNetFrameworkHelp.Checked;
 			this.NavigateHelp();
 		}
 
@@ -1118,17 +1118,15 @@ namespace WebConfigEdit
 		/// </summary>
 		private void NavigateHelp()
 		{
-			if (!this.pnlHelp.Visible)
+			if (!this.mnuDotNetFrameworkHelp.Checked)
 			{
 				return;
 			}
 			string keyword = null;
-			foreach (Panel panel in this.sectionPanels.Values)
+			TreeNode node = this.tvwNav.SelectedNode;
+			if (node != null && this.SectionElement((string)node.Tag, false) != null && this.sectionPanels[node.Tag] != null)
 			{
-				if (panel.Visible)
-				{
-					keyword = this.helpProvider1.GetHelpKeyword(panel);
-				}
+				keyword = this.helpProvider1.GetHelpKeyword((Panel)this.sectionPanels[node.Tag]);
 			}
 			if (keyword == null)
 			{
