@@ -47,6 +47,7 @@ namespace WebConfigEdit
 		private Hashtable defaults = new Hashtable();
 		private XmlDocument xmlDoc;
 		private string currentFile;
+		private string machineConfigFile;
 		private bool dirty;
 		private bool loading;
 
@@ -1192,22 +1193,193 @@ namespace WebConfigEdit
 
 		private void mnuOpenHierarchy_Click(object sender, System.EventArgs e)
 		{
+			if (this.ConfirmSaveChanges() && this.ofdOpenMachineConfig.ShowDialog(this) == DialogResult.OK)
+			{
+				this.ofdOpenWebConfigs.ShowDialog(this);
+			}
 		}
 
 		private void ofdOpenMachineConfig_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
 		{
+			this.machineConfigFile = this.ofdOpenMachineConfig.FileName;
 		}
 
+		/// <summary>
+		/// Lists machine.config, the root web.config and every web.config in the folders below
+		/// it, each nested under the nearest file above it.
+		/// </summary>
 		private void ofdOpenWebConfigs_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
 		{
+			this.tvwFileNav.BeginUpdate();
+			this.tvwFileNav.Nodes.Clear();
+			TreeNode machine = this.tvwFileNav.Nodes.Add(this.machineConfigFile);
+			machine.Tag = this.machineConfigFile;
+			TreeNode root = machine.Nodes.Add(this.ofdOpenWebConfigs.FileName);
+			root.Tag = this.ofdOpenWebConfigs.FileName;
+			this.AddWebConfigs(root, Path.GetDirectoryName(this.ofdOpenWebConfigs.FileName));
+			this.tvwFileNav.ExpandAll();
+			this.tvwFileNav.EndUpdate();
+			this.SetHierarchyOpen(true);
+			this.mnuCloseAll.Enabled = true;
+		}
+
+		private void AddWebConfigs(TreeNode parent, string folder)
+		{
+			string[] folders = Directory.GetDirectories(folder);
+			Array.Sort(folders, StringComparer.OrdinalIgnoreCase);
+			foreach (string child in folders)
+			{
+				TreeNode node = parent;
+				string webConfig = Path.Combine(child, "web.config");
+				if (File.Exists(webConfig))
+				{
+					node = parent.Nodes.Add(webConfig);
+					node.Tag = webConfig;
+				}
+				this.AddWebConfigs(node, child);
+			}
 		}
 
 		private void tvwFileNav_AfterSelect(object sender, System.Windows.Forms.TreeViewEventArgs e)
 		{
+			if (this.mnuViewComposite.Checked)
+			{
+				this.ShowComposite();
+			}
+			else if ((string)e.Node.Tag != this.currentFile && this.ConfirmSaveChanges())
+			{
+				this.OpenFile((string)e.Node.Tag);
+			}
 		}
 
 		private void mnuView_Click(object sender, System.EventArgs e)
 		{
+			bool composite = sender == this.mnuViewComposite;
+			if (composite == this.mnuViewComposite.Checked || (composite && !this.ConfirmSaveChanges()))
+			{
+				return;
+			}
+			this.mnuViewComposite.Checked = composite;
+			this.mnuViewSingleFile.Checked = !composite;
+			this.tbbCompositeView.Pushed = composite;
+			this.statusViewMode.Text = composite ? "Hierarchy Composite" : "Single File";
+			this.pnlGUI.Enabled = !composite;
+			if (composite)
+			{
+				this.ShowComposite();
+			}
+			else if (this.tvwFileNav.SelectedNode != null)
+			{
+				this.OpenFile((string)this.tvwFileNav.SelectedNode.Tag);
+			}
+			else
+			{
+				this.CloseFile();
+			}
+		}
+
+		/// <summary>
+		/// Shows, read only, the settings in force at the file selected in tvwFileNav:
+		/// machine.config, then each web.config from the root down to it.
+		/// </summary>
+		private void ShowComposite()
+		{
+			TreeNode node = this.tvwFileNav.SelectedNode;
+			if (node == null)
+			{
+				node = this.tvwFileNav.Nodes[0];
+			}
+			ArrayList chain = new ArrayList();
+			for (TreeNode file = node; file != null; file = file.Parent)
+			{
+				chain.Insert(0, file.Tag);
+			}
+			string path = (string)node.Tag;
+			if (!this.OpenFile((string)chain[0]))
+			{
+				return;
+			}
+			for (int i = 1; i < chain.Count; i++)
+			{
+				XmlDocument document = new XmlDocument();
+				document.Load((string)chain[i]);
+				this.MergeInto(this.xmlDoc.DocumentElement, document.DocumentElement);
+			}
+			this.currentFile = path;
+			this.lblCurrentFile.Text = path + " (composite)";
+			this.mnuSave.Enabled = false;
+			this.tbbSave.Enabled = false;
+			this.BuildTree();
+			this.UpdateXmlView();
+		}
+
+		/// <summary>
+		/// A later file's attribute overrides an earlier one; clear empties the inherited
+		/// collection, remove takes out the entry with its key, add adds or replaces the entry
+		/// with its key. Other elements merge by name, or add to the list they repeat in.
+		/// </summary>
+		private void MergeInto(XmlElement target, XmlElement source)
+		{
+			foreach (XmlAttribute attribute in source.Attributes)
+			{
+				target.SetAttribute(attribute.Name, attribute.Value);
+			}
+			foreach (XmlNode node in source.ChildNodes)
+			{
+				XmlElement child = node as XmlElement;
+				if (child == null)
+				{
+					continue;
+				}
+				if (child.Name == "clear")
+				{
+					foreach (XmlNode entry in target.SelectNodes("add"))
+					{
+						target.RemoveChild(entry);
+					}
+				}
+				else if (child.Name == "remove" || child.Name == "add")
+				{
+					foreach (XmlNode entry in target.SelectNodes("add"))
+					{
+						if (KeyOf((XmlElement)entry) == KeyOf(child))
+						{
+							target.RemoveChild(entry);
+						}
+					}
+					if (child.Name == "add")
+					{
+						target.AppendChild(this.xmlDoc.ImportNode(child, true));
+					}
+				}
+				else if (Array.IndexOf(new string[] { "error", "allow", "deny", "user", "compiler", "trustLevel" }, child.Name) >= 0 || target[child.Name] == null)
+				{
+					target.AppendChild(this.xmlDoc.ImportNode(child, true));
+				}
+				else
+				{
+					this.MergeInto(target[child.Name], child);
+				}
+			}
+		}
+
+		/// <summary>
+		/// The attributes that name a collection entry.
+		/// </summary>
+		private static string KeyOf(XmlElement entry)
+		{
+			if (entry.HasAttribute("path"))
+			{
+				return entry.GetAttribute("verb") + "|" + entry.GetAttribute("path");
+			}
+			foreach (string name in new string[] { "key", "alias", "assembly", "name", "type" })
+			{
+				if (entry.HasAttribute(name))
+				{
+					return name + "=" + entry.GetAttribute(name);
+				}
+			}
+			return entry.OuterXml;
 		}
 
 		#endregion
