@@ -383,7 +383,11 @@ namespace WebConfigEdit
 					{
 						binding.WordBox.Checked = isWord;
 					}
-					SetValue(binding.Control, value == null || isWord ? (string)this.defaults[binding.Control] : value);
+					SetValue(binding.Control, (string)this.defaults[binding.Control]);
+					if (value != null && !isWord)
+					{
+						SetValue(binding.Control, value);
+					}
 				}
 				foreach (DictionaryEntry entry in this.clearBoxes)
 				{
