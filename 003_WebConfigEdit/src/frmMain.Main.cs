@@ -21,6 +21,7 @@ namespace WebConfigEdit
 		{
 			public string Section;
 			public Control Control;
+			public string Element;
 			public string Attribute;
 			public CheckBox WordBox;
 			public string Word;
@@ -236,6 +237,12 @@ namespace WebConfigEdit
 			binding.Section = section;
 			binding.Control = control;
 			binding.Attribute = attribute;
+			int slash = attribute.IndexOf('/');
+			if (slash > 0)
+			{
+				binding.Element = attribute.Substring(0, slash);
+				binding.Attribute = attribute.Substring(slash + 1);
+			}
 			binding.WordBox = wordBox;
 			binding.Word = word;
 			this.fieldBindings.Add(binding);
@@ -365,18 +372,11 @@ namespace WebConfigEdit
 					{
 						continue;
 					}
-					string attribute = binding.Attribute;
-					XmlElement element = section;
-					int slash = attribute.IndexOf('/');
-					if (slash > 0)
-					{
-						element = section[attribute.Substring(0, slash)];
-						attribute = attribute.Substring(slash + 1);
-					}
+					XmlElement element = binding.Element == null ? section : section[binding.Element];
 					string value = null;
-					if (element != null && element.HasAttribute(attribute))
+					if (element != null && element.HasAttribute(binding.Attribute))
 					{
-						value = element.GetAttribute(attribute);
+						value = element.GetAttribute(binding.Attribute);
 					}
 					bool isWord = binding.WordBox != null && value == binding.Word;
 					if (binding.WordBox != null)
@@ -461,12 +461,12 @@ namespace WebConfigEdit
 		/// </summary>
 		private void Table_RowChanged(object sender, DataRowChangeEventArgs e)
 		{
-			GridBinding binding = this.GridOf((DataTable)sender);
-			XmlElement section = this.SectionElement(binding.Section, true);
-			if (this.loading || section == null || e.Action == DataRowAction.Commit)
+			if (this.loading || this.xmlDoc == null || e.Action == DataRowAction.Commit)
 			{
 				return;
 			}
+			GridBinding binding = this.GridOf((DataTable)sender);
+			XmlElement section = this.SectionElement(binding.Section, true);
 			XmlElement element = (XmlElement)binding.Elements[e.Row];
 			if (element == null)
 			{
@@ -529,21 +529,14 @@ namespace WebConfigEdit
 			{
 				if (binding.Control == sender || binding.WordBox == sender)
 				{
-					XmlElement element = this.SectionElement(binding.Section, true);
-					string attribute = binding.Attribute;
-					int slash = attribute.IndexOf('/');
-					if (slash > 0)
-					{
-						element = this.SectionElement(binding.Section + "/" + attribute.Substring(0, slash), true);
-						attribute = attribute.Substring(slash + 1);
-					}
+					XmlElement element = this.SectionElement(binding.Element == null ? binding.Section : binding.Section + "/" + binding.Element, true);
 					if (binding.WordBox != null && binding.WordBox.Checked)
 					{
-						element.SetAttribute(attribute, binding.Word);
+						element.SetAttribute(binding.Attribute, binding.Word);
 					}
 					else
 					{
-						element.SetAttribute(attribute, ValueOf(binding.Control));
+						element.SetAttribute(binding.Attribute, ValueOf(binding.Control));
 					}
 					this.DocumentChanged();
 				}
@@ -620,6 +613,21 @@ namespace WebConfigEdit
 		/// </summary>
 		private bool OpenFile(string fileName)
 		{
+			XmlDocument document = this.LoadConfig(fileName);
+			if (document == null)
+			{
+				return false;
+			}
+			this.ShowDocument(document, fileName);
+			return true;
+		}
+
+		/// <summary>
+		/// Reads a config file; null, after a message, for a file that is not well-formed or
+		/// whose root is not configuration.
+		/// </summary>
+		private XmlDocument LoadConfig(string fileName)
+		{
 			XmlDocument document = new XmlDocument();
 			document.PreserveWhitespace = true;
 			try
@@ -633,13 +641,18 @@ namespace WebConfigEdit
 					throw;
 				}
 				MessageBox.Show(this, "The file could not be read as XML:\n" + exc.Message, "Web.Config Editor", MessageBoxButtons.OK, MessageBoxIcon.Error);
-				return false;
+				return null;
 			}
 			if (document.DocumentElement == null || document.DocumentElement.Name != "configuration")
 			{
 				MessageBox.Show(this, "The file is not a config file: its root element is not <configuration>.", "Web.Config Editor", MessageBoxButtons.OK, MessageBoxIcon.Error);
-				return false;
+				return null;
 			}
+			return document;
+		}
+
+		private void ShowDocument(XmlDocument document, string fileName)
+		{
 			this.xmlDoc = document;
 			this.currentFile = fileName;
 			this.dirty = false;
@@ -652,7 +665,6 @@ namespace WebConfigEdit
 			this.mnuCloseAll.Enabled = true;
 			this.ShowPanel(this.lblNoSettings);
 			this.UpdateXmlView();
-			return true;
 		}
 
 		private void BuildTree()
@@ -1298,8 +1310,8 @@ namespace WebConfigEdit
 			{
 				chain.Insert(0, file.Tag);
 			}
-			string path = (string)node.Tag;
-			if (!this.OpenFile((string)chain[0]))
+			XmlDocument composite = this.LoadConfig((string)chain[0]);
+			if (composite == null)
 			{
 				return;
 			}
@@ -1307,14 +1319,12 @@ namespace WebConfigEdit
 			{
 				XmlDocument document = new XmlDocument();
 				document.Load((string)chain[i]);
-				this.MergeInto(this.xmlDoc.DocumentElement, document.DocumentElement);
+				this.MergeInto(composite.DocumentElement, document.DocumentElement);
 			}
-			this.currentFile = path;
-			this.lblCurrentFile.Text = path + " (composite)";
+			this.ShowDocument(composite, (string)node.Tag);
+			this.lblCurrentFile.Text = node.Tag + " (composite)";
 			this.mnuSave.Enabled = false;
 			this.tbbSave.Enabled = false;
-			this.BuildTree();
-			this.UpdateXmlView();
 		}
 
 		/// <summary>
@@ -1353,12 +1363,12 @@ namespace WebConfigEdit
 					}
 					if (child.Name == "add")
 					{
-						target.AppendChild(this.xmlDoc.ImportNode(child, true));
+						target.AppendChild(target.OwnerDocument.ImportNode(child, true));
 					}
 				}
 				else if (Array.IndexOf(new string[] { "error", "allow", "deny", "user", "compiler", "trustLevel" }, child.Name) >= 0 || target[child.Name] == null)
 				{
-					target.AppendChild(this.xmlDoc.ImportNode(child, true));
+					target.AppendChild(target.OwnerDocument.ImportNode(child, true));
 				}
 				else
 				{
