@@ -1,11 +1,11 @@
 // Stand-in for the Infragistics UltraWinGrid control (Infragistics.Win, Infragistics.Win.UltraWinGrid),
-// which cannot be had here: a small grid on DataGridView. It binds a DataTable through DataSource,
-// shows its Text as caption, lets rows be added unless the add-new box is hidden, and deletes the
-// selected rows on Delete after raising BeforeRowsDeleted, which a handler can cancel.
+// which cannot be had here: a small grid on Windows Forms' DataGrid. It binds a DataTable through
+// DataSource, where a row typed into the new row is added and an edited cell changes its row; it
+// shows its Text as caption, and the Delete key raises BeforeRowsDeleted, which a handler can cancel,
+// before it deletes the selected rows.
 using System;
 using System.Collections;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -76,26 +76,12 @@ namespace Infragistics.Win.UltraWinGrid
 		public ViewStyle ViewStyle;
 	}
 
-	public class UltraGrid : Control, ISupportInitialize
+	public class UltraGrid : DataGrid, ISupportInitialize
 	{
 		private UltraGridLayout displayLayout = new UltraGridLayout();
-		private Label caption = new Label();
-		private DataGridView grid = new DataGridView();
 		private UpdateMode updateMode;
 
 		public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
-
-		public UltraGrid()
-		{
-			this.caption.Dock = DockStyle.Top;
-			this.caption.Height = 18;
-			this.grid.Dock = DockStyle.Fill;
-			this.grid.AllowUserToDeleteRows = false;
-			this.grid.RowHeadersWidth = 24;
-			this.grid.KeyDown += new KeyEventHandler(this.grid_KeyDown);
-			this.Controls.Add(this.grid);
-			this.Controls.Add(this.caption);
-		}
 
 		public UltraGridLayout DisplayLayout
 		{
@@ -117,74 +103,61 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 		}
 
-		public object DataSource
-		{
-			get
-			{
-				return this.grid.DataSource;
-			}
-			set
-			{
-				this.grid.AllowUserToAddRows = !this.displayLayout.AddNewBox.Hidden;
-				this.grid.DataSource = value;
-			}
-		}
-
 		protected override void OnTextChanged(EventArgs e)
 		{
 			base.OnTextChanged(e);
-			this.caption.Text = this.Text;
+			this.CaptionText = this.Text;
 		}
 
-		public void BeginInit()
+		public new void EndInit()
 		{
-		}
-
-		public void EndInit()
-		{
+			base.EndInit();
 			if (this.displayLayout.CaptionAppearance != null)
 			{
-				this.caption.BackColor = this.displayLayout.CaptionAppearance.BackColor;
-				this.caption.ForeColor = this.displayLayout.CaptionAppearance.ForeColor;
-			}
-			this.grid.AllowUserToAddRows = !this.displayLayout.AddNewBox.Hidden;
-		}
-
-		private void grid_KeyDown(object sender, KeyEventArgs e)
-		{
-			if (e.KeyCode == Keys.Delete && !this.grid.IsCurrentCellInEditMode)
-			{
-				this.DeleteSelectedRows();
-				e.Handled = true;
+				this.CaptionBackColor = this.displayLayout.CaptionAppearance.BackColor;
+				this.CaptionForeColor = this.displayLayout.CaptionAppearance.ForeColor;
 			}
 		}
 
 		/// <summary>
-		/// Deletes the rows that are selected or hold a selected cell, unless a BeforeRowsDeleted
-		/// handler cancels.
+		/// DataGrid starts editing its new row on entry without adding the row that takes the typed
+		/// values: setting the current cell again adds it.
 		/// </summary>
-		public void DeleteSelectedRows()
+		protected override void OnEnter(EventArgs e)
+		{
+			if (this.ListManager != null && this.CurrentCell.RowNumber == this.ListManager.Count)
+			{
+				this.CurrentCell = this.CurrentCell;
+			}
+			base.OnEnter(e);
+		}
+
+		protected override bool ProcessDialogKey(Keys keyData)
+		{
+			if (keyData == Keys.Delete && this.DeleteSelectedRows())
+			{
+				return true;
+			}
+			return base.ProcessDialogKey(keyData);
+		}
+
+		/// <summary>
+		/// Deletes the selected rows, the last first, unless a BeforeRowsDeleted handler cancels;
+		/// false when no row is selected.
+		/// </summary>
+		private bool DeleteSelectedRows()
 		{
 			ArrayList rows = new ArrayList();
-			foreach (DataGridViewCell cell in this.grid.SelectedCells)
+			for (int row = this.ListManager == null ? -1 : this.ListManager.Count - 1; row >= 0; row--)
 			{
-				DataRowView item = cell.OwningRow.DataBoundItem as DataRowView;
-				if (item != null && !rows.Contains(item))
+				if (this.IsSelected(row))
 				{
-					rows.Add(item);
-				}
-			}
-			foreach (DataGridViewRow row in this.grid.SelectedRows)
-			{
-				DataRowView item = row.DataBoundItem as DataRowView;
-				if (item != null && !rows.Contains(item))
-				{
-					rows.Add(item);
+					rows.Add(row);
 				}
 			}
 			if (rows.Count == 0)
 			{
-				return;
+				return false;
 			}
 			BeforeRowsDeletedEventArgs args = new BeforeRowsDeletedEventArgs();
 			if (this.BeforeRowsDeleted != null)
@@ -193,11 +166,12 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 			if (!args.Cancel)
 			{
-				foreach (DataRowView item in rows)
+				foreach (int row in rows)
 				{
-					item.Row.Delete();
+					this.ListManager.RemoveAt(row);
 				}
 			}
+			return true;
 		}
 	}
 }

@@ -55,8 +55,13 @@ namespace WebConfigEdit.Tests
 			});
 		}
 
+		/// <summary>
+		/// Keys typed into the grid reach the file through the grid's own binding: rows typed into
+		/// the new row, also of an empty grid, an edited cell, and Delete on selected rows, which
+		/// asks first.
+		/// </summary>
 		[Fact]
-		public void DeletingRowsAsksAndNoKeepsThem()
+		public void TypedEditedAndDeletedGridRowsReachTheFile()
 		{
 			string path = Ui.TempFile(Ui.WebConfig);
 			Ui.Run(delegate()
@@ -65,18 +70,31 @@ namespace WebConfigEdit.Tests
 				Ui.Open(form, path);
 				Ui.Select(form, "appSettings");
 				UltraGrid grid = Ui.Get<UltraGrid>(form, "grdAddAppSettings");
-				DataGridView view = (DataGridView)grid.Controls[0];
-				view.Rows[0].Selected = true;
-				Ui.Answer("No");
-				grid.DeleteSelectedRows();
-				Assert.Equal(1, ((DataTable)grid.DataSource).Rows.Count);
-				Ui.Answer("Yes");
-				grid.DeleteSelectedRows();
-				Assert.Equal(0, Ui.Unanswered);
+				grid.Focus();
+				grid.CurrentCell = new DataGridCell(1, 0);
+				Ui.Type(form, "theme", "{Tab}", "dark", "{Tab}", "mail", "{Tab}", "smtp", "{Tab}", "ftp", "{Tab}", "on", "{Tab}");
+				grid.CurrentCell = new DataGridCell(0, 1);
+				Ui.Type(form, "two", "{Tab}");
+				Ui.Get<UltraGrid>(form, "grdRemoveAppSettings").Focus();
+				Ui.Type(form, "old", "{Tab}");
+				foreach (string answer in new string[] { "No", "Yes" })
+				{
+					Assert.Equal(4, ((DataTable)grid.DataSource).Select().Length);
+					grid.Focus();
+					grid.Select(2);
+					grid.Select(3);
+					Ui.Answer(answer);
+					Ui.Type(form, "{Delete}");
+					Assert.Equal(0, Ui.Unanswered);
+				}
 				Ui.Call(form, "mnuSave_Click", form, EventArgs.Empty);
-				Assert.Null(Saved(path).SelectSingleNode("/configuration/appSettings/add"));
 				form.Dispose();
 			});
+			XmlNodeList adds = Saved(path).SelectNodes("/configuration/appSettings/add");
+			Assert.Equal(2, adds.Count);
+			Assert.Equal("site=two", ((XmlElement)adds[0]).GetAttribute("key") + "=" + ((XmlElement)adds[0]).GetAttribute("value"));
+			Assert.Equal("theme=dark", ((XmlElement)adds[1]).GetAttribute("key") + "=" + ((XmlElement)adds[1]).GetAttribute("value"));
+			Assert.Equal("old", ((XmlElement)Saved(path).SelectSingleNode("/configuration/appSettings/remove")).GetAttribute("key"));
 		}
 
 		[Fact]

@@ -100,5 +100,24 @@ namespace WebConfigEdit.Tests
 			});
 			Assert.Equal(before, File.ReadAllText(one));
 		}
+
+		[Fact]
+		public void CloseAllFromTheCompositeViewLeavesNothingOpen()
+		{
+			string root = Folder();
+			Ui.Run(delegate()
+			{
+				frmMain form = Ui.ShowEditor();
+				OpenHierarchy(form, root);
+				TreeView files = Ui.Get<TreeView>(form, "tvwFileNav");
+				files.SelectedNode = files.Nodes[0].Nodes[0].Nodes[0];
+				Ui.Call(form, "mnuView_Click", Ui.Get<MenuItem>(form, "mnuViewComposite"), EventArgs.Empty);
+				Ui.Call(form, "mnuCloseAll_Click", form, EventArgs.Empty);
+				Assert.True(Ui.Get<Label>(form, "lblNoFilesOpen").Visible);
+				Assert.Equal("", Ui.Get<Label>(form, "lblCurrentFile").Text);
+				Assert.Equal(0, files.Nodes.Count);
+				form.Dispose();
+			});
+		}
 	}
 }

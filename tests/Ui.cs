@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -97,6 +98,72 @@ namespace WebConfigEdit.Tests
 				}
 			}
 			return false;
+		}
+
+		[DllImport("libX11")]
+		private static extern IntPtr XOpenDisplay(IntPtr name);
+
+		[DllImport("libX11")]
+		private static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
+
+		[DllImport("libX11")]
+		private static extern IntPtr XStringToKeysym(string name);
+
+		[DllImport("libX11")]
+		private static extern uint XKeysymToKeycode(IntPtr display, IntPtr keysym);
+
+		[DllImport("libX11")]
+		private static extern int XSync(IntPtr display, bool discard);
+
+		[DllImport("libX11")]
+		private static extern int XCloseDisplay(IntPtr display);
+
+		[DllImport("libXtst.so.6")]
+		private static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, bool isPress, UIntPtr delay);
+
+		/// <summary>
+		/// Presses keys on the X keyboard, as xdotool does, into the form's focused control: each
+		/// character of a run, or the key a run names in braces ("{Tab}", "{Delete}"). The form first
+		/// gets X's input focus, which no window manager gives it under Xvfb, and each key goes
+		/// through the form's message loop, which unlike DoEvents lets controls preprocess keys.
+		/// </summary>
+		public static void Type(Form form, params string[] keys)
+		{
+			IntPtr display = XOpenDisplay(IntPtr.Zero);
+			XSetInputFocus(display, form.Handle, 2, IntPtr.Zero);
+			foreach (string run in keys)
+			{
+				if (run.StartsWith("{"))
+				{
+					Press(form, display, run.Substring(1, run.Length - 2));
+				}
+				else
+				{
+					foreach (char letter in run)
+					{
+						Press(form, display, letter.ToString());
+					}
+				}
+			}
+			XCloseDisplay(display);
+		}
+
+		private static void Press(Form form, IntPtr display, string keysym)
+		{
+			uint keycode = XKeysymToKeycode(display, XStringToKeysym(keysym));
+			XTestFakeKeyEvent(display, keycode, true, UIntPtr.Zero);
+			XTestFakeKeyEvent(display, keycode, false, UIntPtr.Zero);
+			XSync(display, false);
+			ApplicationContext loop = new ApplicationContext(form);
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+			timer.Interval = 50;
+			timer.Tick += delegate(object sender, EventArgs e)
+			{
+				loop.ExitThread();
+			};
+			timer.Start();
+			Application.Run(loop);
+			timer.Dispose();
 		}
 
 		public static frmMain ShowEditor()

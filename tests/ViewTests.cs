@@ -54,6 +54,10 @@ namespace WebConfigEdit.Tests
 				Assert.StartsWith("<sessionState", box.Text.Substring(box.SelectionStart));
 				box.Select(box.Text.IndexOf("<customErrors") + 2, 1);
 				Assert.False(box.SelectionFont.Bold);
+				Ui.Get<NumericUpDown>(form, "nudSessionStateTimeout").Value = 45;
+				box.Select(box.Text.IndexOf("<sessionState") + 2, 1);
+				Assert.True(box.SelectionFont.Bold);
+				Assert.Contains("timeout=\"45\"", box.Text);
 				Ui.Call(form, "mnuWordWrap_Click", form, EventArgs.Empty);
 				Assert.True(box.WordWrap);
 				form.Dispose();

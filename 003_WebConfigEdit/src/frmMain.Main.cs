@@ -584,10 +584,23 @@ namespace WebConfigEdit
 			}
 		}
 
+		/// <summary>
+		/// Marks the document changed and shows it again in the XML pane, the selected element still
+		/// in bold; the control being edited keeps the focus that highlighting takes.
+		/// </summary>
 		private void DocumentChanged()
 		{
 			this.dirty = true;
 			this.UpdateXmlView();
+			if (this.mnuXMLSource.Checked && this.tvwNav.SelectedNode != null)
+			{
+				Control active = this.ActiveControl;
+				this.xmlRTFViewer.HighlightNode(this.tvwNav.SelectedNode.Text);
+				if (active != null)
+				{
+					active.Focus();
+				}
+			}
 		}
 
 		#endregion
@@ -1284,7 +1297,7 @@ namespace WebConfigEdit
 			{
 				this.ShowComposite();
 			}
-			else if (this.tvwFileNav.SelectedNode != null)
+			else if (this.tvwFileNav.Nodes.Count > 0 && this.tvwFileNav.SelectedNode != null)
 			{
 				this.OpenFile((string)this.tvwFileNav.SelectedNode.Tag);
 			}
