@@ -63,6 +63,19 @@ namespace WebConfigEdit.Tests
 		}
 
 		[Fact]
+		public void RemovingAHandlerThatWasNeverAddedDoesNothing()
+		{
+			Type provider = typeof(__TrialPro_Event).Assembly.GetType("TrialProActiveX.__TrialPro_EventProvider");
+			__TrialPro_Event events = (__TrialPro_Event)Activator.CreateInstance(provider, new object[] { null });
+			events.TrialLimitHasBeenReached -= delegate()
+			{
+			};
+			events.ComputerHasBeenBackDated -= delegate(short days)
+			{
+			};
+		}
+
+		[Fact]
 		public void MembersRefuseBeforeTheControlExists()
 		{
 			Ui.Run(delegate()

@@ -97,9 +97,9 @@ namespace TrialProActiveX {
 			Monitor.Enter(this);
 			try
 			{
-				// An empty list skips the loop, so removing a handler that was never added does
-				// nothing.
-				int count = this.m_aEventSinkHelpers.Count;
+				// A missing or empty list skips the loop, so removing a handler that was never
+				// added, or after the last one was removed, does nothing.
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
 				{
@@ -165,7 +165,7 @@ namespace TrialProActiveX {
 			Monitor.Enter(this);
 			try
 			{
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				if (0 < count)
 				{
