@@ -90,7 +90,7 @@ namespace WebConfigEdit
 			this.cboCustomErrorsMode.Size = new System.Drawing.Size(121, 21);
 			this.cboCustomErrorsMode.TabIndex = 2;
 			this.cboCustomErrorsMode.Text = "cboCustomErrorsMode";
-			this.txtDefaultRedirectUrl.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
+			this.txtDefaultRedirectUrl.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
 			this.txtDefaultRedirectUrl.Location = new System.Drawing.Point(132, 36);
 			this.txtDefaultRedirectUrl.Name = "txtDefaultRedirectUrl";
 			this.txtDefaultRedirectUrl.Size = new System.Drawing.Size(120, 20);
@@ -107,7 +107,7 @@ namespace WebConfigEdit
 			this.pnlHTTPHandlers.Size = new System.Drawing.Size(312, 236);
 			this.pnlHTTPHandlers.TabIndex = 87;
 			this.pnlHTTPHandlers.Text = "HTTP Handlers";
-			this.pnlHTTPHandlers2.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.pnlHTTPHandlers2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left 
 				| System.Windows.Forms.AnchorStyles.Right;
 			this.pnlHTTPHandlers2.Controls.AddRange(new System.Windows.Forms.Control[] {
@@ -175,7 +175,7 @@ namespace WebConfigEdit
 			this.pnlHTTPModules.Size = new System.Drawing.Size(300, 236);
 			this.pnlHTTPModules.TabIndex = 86;
 			this.pnlHTTPModules.Text = "HTTP Modules";
-			this.pnlHTTPModules2.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.pnlHTTPModules2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left 
 				| System.Windows.Forms.AnchorStyles.Right;
 			this.pnlHTTPModules2.Controls.AddRange(new System.Windows.Forms.Control[] {this.grdAddHTTPModules,
@@ -242,7 +242,7 @@ namespace WebConfigEdit
 			this.pnlClientTargets.Size = new System.Drawing.Size(276, 236);
 			this.pnlClientTargets.TabIndex = 89;
 			this.pnlClientTargets.Text = "Client Targets";
-			this.pnlClientTargets2.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.pnlClientTargets2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left 
 				| System.Windows.Forms.AnchorStyles.Right;
 			this.pnlClientTargets2.Controls.AddRange(new System.Windows.Forms.Control[] {this.grdAddClientAliases,
@@ -305,7 +305,7 @@ namespace WebConfigEdit
 			this.pnlSOAPExtensionTypes.Size = new System.Drawing.Size(272, 244);
 			this.pnlSOAPExtensionTypes.TabIndex = 102;
 			this.pnlSOAPExtensionTypes.Text = "SOAP Extension Types";
-			this.pnlSOAPExtTypes.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.pnlSOAPExtTypes.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left 
 				| System.Windows.Forms.AnchorStyles.Right;
 			this.pnlSOAPExtTypes.Controls.AddRange(new System.Windows.Forms.Control[] {
@@ -376,7 +376,7 @@ namespace WebConfigEdit
 			this.pnlAssemblies.Size = new System.Drawing.Size(268, 236);
 			this.pnlAssemblies.TabIndex = 108;
 			this.pnlAssemblies.Text = "Assemblies";
-			this.pnlAssemblies2.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.pnlAssemblies2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left 
 				| System.Windows.Forms.AnchorStyles.Right;
 			this.pnlAssemblies2.Controls.AddRange(new System.Windows.Forms.Control[] {
@@ -445,7 +445,7 @@ namespace WebConfigEdit
 			this.pnlWebServiceProtocols.Size = new System.Drawing.Size(268, 252);
 			this.pnlWebServiceProtocols.TabIndex = 107;
 			this.pnlWebServiceProtocols.Text = "Protocols";
-			this.pnlWebServiceProtocols2.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.pnlWebServiceProtocols2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left 
 				| System.Windows.Forms.AnchorStyles.Right;
 			this.pnlWebServiceProtocols2.Controls.AddRange(new System.Windows.Forms.Control[] {
@@ -513,7 +513,7 @@ namespace WebConfigEdit
 			this.pnlSOAPExtReflTypes.Size = new System.Drawing.Size(296, 248);
 			this.pnlSOAPExtReflTypes.TabIndex = 98;
 			this.pnlSOAPExtReflTypes.Text = "SOAP Extension Reflector Types";
-			this.pnlSOAPExtReflTypes2.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.pnlSOAPExtReflTypes2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left 
 				| System.Windows.Forms.AnchorStyles.Right;
 			this.pnlSOAPExtReflTypes2.Controls.AddRange(new System.Windows.Forms.Control[] {

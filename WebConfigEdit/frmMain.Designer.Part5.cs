@@ -25,9 +25,6 @@ namespace WebConfigEdit {
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(frmMain));
             Infragistics.Win.Appearance appearance18 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance19 = new Infragistics.Win.Appearance();
-            //////////////////////////////////////
-            // BEGIN Main Form Control Init. Part 5
-            //
             this.nudRequestLimit.Value = new System.Decimal(new int[] {
                 1,
                 0,
