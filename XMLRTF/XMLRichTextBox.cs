@@ -55,9 +55,7 @@ namespace XMLRTF
 						int end = start + tag.Length;
 						this.Select(start, (end - start+ tag.Length));
 						Font currFont = this.SelectionFont;
-						System.Drawing.FontStyle newFontStyle;
-						newFontStyle = System.Drawing.FontStyle.Bold;
-						this.SelectionFont = new Font(currFont.FontFamily, currFont.Size, newFontStyle);
+						this.SelectionFont = new Font(currFont.FontFamily, currFont.Size, System.Drawing.FontStyle.Bold);
 						PositionViewport(start);
 					}
 				}
@@ -71,9 +69,7 @@ namespace XMLRTF
 					{
 						this.Select(start, (end - start+ tag.Length));
 						Font currFont = this.SelectionFont;
-						System.Drawing.FontStyle newFontStyle;
-						newFontStyle = System.Drawing.FontStyle.Bold;
-						this.SelectionFont = new Font(currFont.FontFamily, currFont.Size, newFontStyle);
+						this.SelectionFont = new Font(currFont.FontFamily, currFont.Size, System.Drawing.FontStyle.Bold);
 						PositionViewport(start);
 					}
 					else
@@ -90,9 +86,7 @@ namespace XMLRTF
 							{
 								this.Select(start, (end - start+ tag.Length));
 								Font currFont = this.SelectionFont;
-								System.Drawing.FontStyle newFontStyle;
-								newFontStyle = System.Drawing.FontStyle.Bold;
-								this.SelectionFont = new Font(currFont.FontFamily, currFont.Size, newFontStyle);
+								this.SelectionFont = new Font(currFont.FontFamily, currFont.Size, System.Drawing.FontStyle.Bold);
 								PositionViewport(start);
 							}
 							else
@@ -104,9 +98,7 @@ namespace XMLRTF
 								{
 									this.Select(start, (end - start+ tag.Length));
 									Font currFont = this.SelectionFont;
-									System.Drawing.FontStyle newFontStyle;
-									newFontStyle = System.Drawing.FontStyle.Bold;
-									this.SelectionFont = new Font(currFont.FontFamily, currFont.Size, newFontStyle);
+									this.SelectionFont = new Font(currFont.FontFamily, currFont.Size, System.Drawing.FontStyle.Bold);
 									PositionViewport(start);
 								}
 							}
@@ -145,11 +137,10 @@ namespace XMLRTF
 				 // earlier bolding stays.
 				 this.SelectAll();
 				 Font currFont = this.SelectionFont;
-				 System.Drawing.FontStyle newFontStyle = System.Drawing.FontStyle.Regular;
 				
 				 if (currFont != null) 
 				{
-					this.SelectionFont = new Font(currFont.FontFamily, currFont.Size, newFontStyle);
+					this.SelectionFont = new Font(currFont.FontFamily, currFont.Size, System.Drawing.FontStyle.Regular);
 				}
 			}
 			catch (Exception exc) 
