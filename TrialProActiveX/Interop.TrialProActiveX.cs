@@ -16,13 +16,13 @@ namespace TrialProActiveX {
             public __TrialPro_TrialLimitHasBeenReachedEventHandler m_TrialLimitHasBeenReachedDelegate;
 
             
-            public void ComputerHasBeenBackDated(short ModRed)
+            public void ComputerHasBeenBackDated(short NumberOfDays)
             {
                 // This null check is what lets a helper that was advised for the other event
                 // ignore this callback.
                 if (this.m_ComputerHasBeenBackDatedDelegate != null)
                 {
-                    this.m_ComputerHasBeenBackDatedDelegate(ModRed);
+                    this.m_ComputerHasBeenBackDatedDelegate(NumberOfDays);
                     return;
                 }
             }
@@ -109,7 +109,7 @@ namespace TrialProActiveX {
 						// Only the first helper whose delegate equals the handler is removed. If
 						// the same handler was added twice, removing it once leaves one
 						// subscription in place.
-						if (helper.m_ComputerHasBeenBackDatedDelegate != null && (helper.m_ComputerHasBeenBackDatedDelegate.Equals(handler) & true))
+						if (helper.m_ComputerHasBeenBackDatedDelegate != null && helper.m_ComputerHasBeenBackDatedDelegate.Equals(handler))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -172,7 +172,7 @@ namespace TrialProActiveX {
 					do
 					{
 						__TrialPro_SinkHelper helper = (__TrialPro_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (helper.m_TrialLimitHasBeenReachedDelegate != null && (helper.m_TrialLimitHasBeenReachedDelegate.Equals(handler) & true))
+						if (helper.m_TrialLimitHasBeenReachedDelegate != null && helper.m_TrialLimitHasBeenReachedDelegate.Equals(handler))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);

@@ -4,12 +4,12 @@ using System.Runtime.InteropServices;
 
 namespace TrialProActiveX {
     /// <summary>
-    /// COM interface imported from the control's type library; TypeLibType(16) is the Hidden flag.
+    /// COM interface imported from the control's type library, hidden there.
     /// Because of ComImport, the CLR calls members by vtable slot in declaration order, so members
     /// must not be reordered, inserted or removed, or every later call would reach the wrong native
     /// method.
     /// </summary>
-    [Guid("1B11F4B0-6B89-4E43-9421-0F94E24DDBA0"), TypeLibType(16)]
+    [Guid("1B11F4B0-6B89-4E43-9421-0F94E24DDBA0"), TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport]
     public interface TrialPro___v0 {
         /// <summary>
@@ -37,43 +37,43 @@ namespace TrialProActiveX {
         bool EnableExtension { [DispId(0x68030021)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x68030021)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         /// <summary>
-        /// Read-only and carries TypeLibFunc(0x40), which hides it from type-library browsers; it
+        /// Read-only and carries TypeLibFunc(FHidden), which hides it from type-library browsers; it
         /// stays callable from code. The handle is marshalled as a 32-bit int.
         /// </summary>
         [DispId(0x68030020)]
-        int ContainerHwnd { [DispId(0x68030020)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x40)] get; }
+        int ContainerHwnd { [DispId(0x68030020)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         [DispId(0x6803001F)]
         string Appid { [DispId(0x6803001F)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x6803001F)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         /// <summary>
-        /// DateTime crosses COM as an OLE DATE. TypeLibFunc(0x400) marks the member non-browsable,
+        /// DateTime crosses COM as an OLE DATE. TypeLibFunc(FNonBrowsable) marks the member non-browsable,
         /// so it is omitted from design-time property lists but still callable.
         /// </summary>
         [DispId(0x6803001E)]
-        DateTime InstallDate { [DispId(0x6803001E)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] get; [DispId(0x6803001E)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In] set; }
+        DateTime InstallDate { [DispId(0x6803001E)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [DispId(0x6803001E)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In] set; }
 
         [DispId(0x6803001D)]
-        bool IsFirstTimeRun { [DispId(0x6803001D)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] get; [DispId(0x6803001D)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In] set; }
+        bool IsFirstTimeRun { [DispId(0x6803001D)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [DispId(0x6803001D)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In] set; }
 
         /// <summary>
         /// Declared as double, which maps to the COM 8-byte float. Changing the managed type would
         /// break the vtable signature, not just the value.
         /// </summary>
         [DispId(0x6803001C)]
-        double AppSerialNumber { [DispId(0x6803001C)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] get; [DispId(0x6803001C)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In] set; }
+        double AppSerialNumber { [DispId(0x6803001C)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [DispId(0x6803001C)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In] set; }
 
         [DispId(0x6803001B)]
-        int Jems { [DispId(0x6803001B)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)] get; [DispId(0x6803001B)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)] [param: In] set; }
+        int Jems { [DispId(0x6803001B)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [DispId(0x6803001B)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(0x6803001A)]
-        bool TrialExtensionUsed { [DispId(0x6803001A)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] get; [DispId(0x6803001A)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In] set; }
+        bool TrialExtensionUsed { [DispId(0x6803001A)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [DispId(0x6803001A)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In] set; }
 
         [DispId(0x68030019)]
         bool BindSerialNumberToHardDrive { [DispId(0x68030019)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x68030019)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x68030018)]
-        int TrialAmountRemaining { [DispId(0x68030018)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] get; [DispId(0x68030018)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In] set; }
+        int TrialAmountRemaining { [DispId(0x68030018)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [DispId(0x68030018)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In] set; }
 
         /// <summary>
         /// Takes no arguments and returns nothing; any HRESULT failure from the control is raised
@@ -88,10 +88,10 @@ namespace TrialProActiveX {
         DateTime BetaExpiry { [DispId(0x68030017)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x68030017)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x68030016)]
-        RegisterType IsRegistered { [DispId(0x68030016)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] get; [DispId(0x68030016)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In] set; }
+        RegisterType IsRegistered { [DispId(0x68030016)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [DispId(0x68030016)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In] set; }
 
         [DispId(0x68030015)]
-        bool TrialLimitReached { [DispId(0x68030015)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] get; [DispId(0x68030015)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In] set; }
+        bool TrialLimitReached { [DispId(0x68030015)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [DispId(0x68030015)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In] set; }
 
         /// <summary>
         /// Passed by reference, so the control may write a different registration type back into
@@ -105,27 +105,27 @@ namespace TrialProActiveX {
         void ApplyExtension();
 
         [DispId(0x68030014)]
-        string NameOfLoggedOnUser { [DispId(0x68030014)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030014)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string NameOfLoggedOnUser { [DispId(0x68030014)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030014)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(0x68030013)]
-        string ComputerRegisteredOwner { [DispId(0x68030013)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030013)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string ComputerRegisteredOwner { [DispId(0x68030013)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030013)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         /// <summary>
         /// Both strings are passed by reference as BSTRs, so callers must pass variables, and the
         /// control may overwrite them. The result comes back as a VARIANT and is boxed into object,
         /// so its runtime type depends on the control.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x60030031)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60030031)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object AddAppToHKLMRun([In, Out, MarshalAs(UnmanagedType.BStr)] ref string NameToDisplayinTaskList, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string AppPath);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x60030032)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60030032)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object AddAppToHKCURun([In, Out, MarshalAs(UnmanagedType.BStr)] ref string NameToDisplayinTaskList, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string AppPath);
         /// <summary>
         /// Takes the display name used when the entry was added, not the executable path. The
         /// result is a VARIANT, the same as for the add methods.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x60030033)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60030033)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object DeleteAppFromHKLMRun([In, Out, MarshalAs(UnmanagedType.BStr)] ref string AppNameInTaskList);
         /// <summary>
@@ -136,7 +136,7 @@ namespace TrialProActiveX {
         [DispId(0x60030034)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         object DeleteAppFromHKCUrun([In, Out, MarshalAs(UnmanagedType.BStr)] ref string AppNameInTaskList);
 
         /// <summary>
@@ -144,13 +144,13 @@ namespace TrialProActiveX {
         /// string crosses as a null BSTR.
         /// </summary>
         [DispId(0x68030012)]
-        string AppUnLockCodeFull { [DispId(0x68030012)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030012)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string AppUnLockCodeFull { [DispId(0x68030012)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030012)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(0x68030011)]
-        string AppUnLockCodeLite { [DispId(0x68030011)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030011)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string AppUnLockCodeLite { [DispId(0x68030011)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030011)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(0x68030010)]
-        string AppUnlockCodeForExtension { [DispId(0x68030010)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030010)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string AppUnlockCodeForExtension { [DispId(0x68030010)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030010)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(0x6803000F)]
         int TrialAmount { [DispId(0x6803000F)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x6803000F)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
@@ -175,34 +175,34 @@ namespace TrialProActiveX {
         string UnLockCodeLastString { [DispId(0x6803000A)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x6803000A)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(0x68030009)]
-        string AppUnlockCodeSiteLicense { [DispId(0x68030009)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030009)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string AppUnlockCodeSiteLicense { [DispId(0x68030009)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030009)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(0x68030008)]
         int ExtendedTrialAmount { [DispId(0x68030008)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x68030008)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x68030007)]
-        string PurchaseButtonCaption { [DispId(0x68030007)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030007)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string PurchaseButtonCaption { [DispId(0x68030007)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030007)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(0x68030006)]
         string RegistrationWindowCaption { [DispId(0x68030006)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030006)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(0x68030005)]
-        bool IncludePurchaseButton { [DispId(0x68030005)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] get; [DispId(0x68030005)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In] set; }
+        bool IncludePurchaseButton { [DispId(0x68030005)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [DispId(0x68030005)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In] set; }
 
         [DispId(0x68030004)]
-        string PurchaseButtonURL { [DispId(0x68030004)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030004)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string PurchaseButtonURL { [DispId(0x68030004)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030004)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(0x68030003)]
-        string MessageBeforeLaunchingURL { [DispId(0x68030003)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030003)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string MessageBeforeLaunchingURL { [DispId(0x68030003)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030003)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(0x68030002)]
-        string MessageOnUnsuccessfulUnlock { [DispId(0x68030002)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030002)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string MessageOnUnsuccessfulUnlock { [DispId(0x68030002)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030002)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(0x68030001)]
-        string MessageOnRegistrationWindow { [DispId(0x68030001)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030001)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string MessageOnRegistrationWindow { [DispId(0x68030001)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030001)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(0x68030000)]
-        string MessageOnSuccessfulUnlock { [DispId(0x68030000)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030000)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string MessageOnSuccessfulUnlock { [DispId(0x68030000)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030000)] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         /// <summary>
         /// Dispatch IDs jump from 0x60030034 to 0x60030045 here. The IDs come from the type
@@ -214,10 +214,10 @@ namespace TrialProActiveX {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030048)]
         void TransferLicense();
         /// <summary>
-        /// Hidden from browsers by TypeLibFunc(0x40). It still occupies a vtable slot and must stay
+        /// Hidden from browsers by TypeLibFunc(FHidden). It still occupies a vtable slot and must stay
         /// in place.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x60030049)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60030049)]
         void SetShortDate();
 
         /// <summary>
